@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 
@@ -23,6 +25,28 @@ internal static partial class ResourceStrings
     /// </summary>
     private static readonly Dictionary<int, string> lookup = new Dictionary<int,
         string>(62);
+
+    #endregion
+
+    #region Methods
+
+    /// <summary>
+    /// Gets the string that the application's settings hold for an id
+    /// </summary>
+    /// <param name="id">The id of the string, the key of its setting in
+    /// decimal</param>
+    /// <returns>The string, or <see cref="String.Empty"/> where no setting
+    /// holds it</returns>
+    internal static string GetString(int id)
+    {
+        string value;
+        if (!lookup.TryGetValue(id, out value))
+        {
+            value = ConfigurationManager.AppSettings[id.ToString()] ?? String.Empty;
+            lookup[id] = value;
+        }
+        return value;
+    }
 
     #endregion
 }
