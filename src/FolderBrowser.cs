@@ -67,6 +67,20 @@ public sealed partial class FolderBrowser : Form
         base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// Creates the controls that the form uses
+    /// </summary>
+    private void InitializeComponent()
+    {
+        components = new Container();
+        imageList1 = new ImageList(components);
+        lvFiles = new ListView();
+        lvFiles.Dock = DockStyle.Fill;
+        lvFiles.LargeImageList = imageList1;
+        Controls.Add(lvFiles);
+        Text = "FolderBrowser";
+    }
+
     #endregion
 
     #region Members

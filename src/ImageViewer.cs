@@ -37,6 +37,18 @@ public sealed partial class ImageViewer : Form
         base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// Creates the picture box that shows the whole picture
+    /// </summary>
+    private void InitializeComponent()
+    {
+        pb = new PictureBox();
+        pb.Dock = DockStyle.Fill;
+        pb.SizeMode = PictureBoxSizeMode.Zoom;
+        Controls.Add(pb);
+        Text = "ImageViewer";
+    }
+
     #endregion
 
     #region Members
