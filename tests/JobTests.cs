@@ -3,11 +3,13 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Tests the jobs of the two windows, as the program builds them
+/// Tests the jobs of the two windows, as the program builds them, and
+/// the strings they read
 /// </summary>
 public sealed class JobTests
 {
@@ -67,7 +69,7 @@ public sealed class JobTests
             for (int i = 0; i < 500 && (box.Image == null || box.Image == box.InitialImage); i++)
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
+                Thread.Sleep(10);
             }
             Assert.Equal(new Size(30, 20), box.Image.Size);
         }
