@@ -21,16 +21,16 @@ public sealed partial class FolderBrowser : Form
 
         Text += ResourceStrings.GetString(2132086231);
 
-        DirectoryInfo info = new DirectoryInfo(dataPath);
+        DirectoryInfo dataFolder = new DirectoryInfo(dataPath);
 
         // GetDirectories throws when dataPath does not exist, so the form cannot be constructed
         // without the data folder.
-        DirectoryInfo[] infoArray = info.GetDirectories();
+        DirectoryInfo[] subfolders = dataFolder.GetDirectories();
 
         big = false;
         doIt = false;
 
-        foreach (DirectoryInfo directoryInfo in infoArray)
+        foreach (DirectoryInfo directoryInfo in subfolders)
         {
             // The looked-up suffix is appended directly to the folder path, both for the check and
             // for loading the icon.
